@@ -378,13 +378,43 @@ namespace LanroLio
         }
 
         /// <summary>
-        /// Cleanup is shared with finalization through Finalize. SuppressFinalize then stops the
+        /// Cleanup is shared with finalization through the destructor. SuppressFinalize then stops the
         /// same cleanup from running a second time on the finalizer thread.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
+        }
+
+        ~DAssemblyDocEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        /// <summary>
+        /// Unadvises every sink helper still held and releases the connection point. It also runs
+        /// on the finalizer thread, so no exception leaves it.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (DAssemblyDocEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
 

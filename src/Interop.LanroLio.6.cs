@@ -17,10 +17,10 @@ namespace LanroLio
         /// IGetRootComponent returns the same kind of result already typed as Component.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.IDispatch), DispId(1)]
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(1)]
         public virtual extern object GetRootComponent();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface), DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)][DispId(2)]
         public virtual extern Component IGetRootComponent();
         /// <summary>
         /// The DispId values are what late-bound IDispatch callers bind to. Gaps in the numbering
@@ -29,29 +29,29 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         public virtual extern int GetNumberOfExplodeSteps();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.IDispatch), DispId(12)]
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(12)]
         public virtual extern object GetExplodeStep([In] int ExplodeStepIndex);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface), DispId(13)]
+        [return: MarshalAs(UnmanagedType.Interface)][DispId(13)]
         public virtual extern ExplodeStep IGetExplodeStep([In] int ExplodeStepIndex);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.IDispatch), DispId(14)]
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(14)]
         public virtual extern object AddExplodeStep([In] double ExplDist, [In] bool ReverseDir, [In] bool RigidSubassembly, [In] bool ExplodeRelated);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface), DispId(15)]
+        [return: MarshalAs(UnmanagedType.Interface)][DispId(15)]
         public virtual extern ExplodeStep IAddExplodeStep([In] double ExplDist, [In] bool ReverseDir, [In] bool RigidSubassembly, [In] bool ExplodeRelated);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
         public virtual extern bool DeleteExplodeStep([In, MarshalAs(UnmanagedType.BStr)] string ExplodeStepName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr), DispId(17)]
+        [return: MarshalAs(UnmanagedType.BStr)][DispId(17)]
         public virtual extern string GetStreamName();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface), DispId(18)]
+        [return: MarshalAs(UnmanagedType.Interface)][DispId(18)]
         public virtual extern Component2 IGetRootComponent2();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(19)]
         public virtual extern bool GetComponentSuppressionState([In, MarshalAs(UnmanagedType.BStr)] string CompName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr), DispId(20)]
+        [return: MarshalAs(UnmanagedType.BStr)][DispId(20)]
         public virtual extern string GetComponentConfigName([In, MarshalAs(UnmanagedType.BStr)] string CompName);
         /// <summary>
         /// All three arguments are ref VARIANTs. Whatever the caller passes in may be replaced by
@@ -77,10 +77,10 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall), DispId(27)]
         public virtual extern bool IsDerived();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface), DispId(28)]
+        [return: MarshalAs(UnmanagedType.Interface)][DispId(28)]
         public virtual extern Configuration GetParent();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(29)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(29)]
         public virtual extern object GetChildren();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(30)]
         public virtual extern int GetChildrenCount();
@@ -89,7 +89,7 @@ namespace LanroLio
         /// describe the same set of children.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface), DispId(31)]
+        [return: MarshalAs(UnmanagedType.Interface)][DispId(31)]
         public virtual extern Configuration IGetChildren([In] int NumChildren);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(32)]
         public virtual extern bool Select([In] bool AppendFlag);
@@ -126,7 +126,7 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall), DispId(39)]
         public virtual extern bool Select2([In] bool AppendFlag, [In, MarshalAs(UnmanagedType.Interface)] SelectData SelectData);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(40)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(40)]
         public virtual extern object GetDisplayStates();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(41)]
         public virtual extern int GetDisplayStatesCount();
@@ -134,7 +134,7 @@ namespace LanroLio
         /// Count is forwarded unchanged. Take it from GetDisplayStatesCount.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr), DispId(42)]
+        [return: MarshalAs(UnmanagedType.BStr)][DispId(42)]
         public virtual extern string IGetDisplayStates([In] int Count);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(43)]
         public virtual extern bool CreateDisplayState([In, MarshalAs(UnmanagedType.BStr)] string DisplayStateName);
@@ -166,12 +166,12 @@ namespace LanroLio
         /// argument.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface), DispId(54)]
+        [return: MarshalAs(UnmanagedType.Interface)][DispId(54)]
         public virtual extern Component2 GetRootComponent3([In] bool Resolve);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(57)]
         public virtual extern bool IsDirty();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface), DispId(60)]
+        [return: MarshalAs(UnmanagedType.Interface)][DispId(60)]
         public virtual extern SWScene GetScene();
         /// <summary>
         /// These display-state queries return one VARIANT and fill a second through an out
@@ -179,26 +179,26 @@ namespace LanroLio
         /// carries the properties for the named state.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(61)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(61)]
         public virtual extern object GetDisplayStateFeatureProperties([In, MarshalAs(UnmanagedType.BStr)] string DisplayStateName, [MarshalAs(UnmanagedType.Struct)] out object Features);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(62)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(62)]
         public virtual extern object GetDisplayStateBodyProperties([In, MarshalAs(UnmanagedType.BStr)] string DisplayStateName, [MarshalAs(UnmanagedType.Struct)] out object Bodies);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(63)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(63)]
         public virtual extern object GetDisplayStateFaceProperties([In, MarshalAs(UnmanagedType.BStr)] string DisplayStateName, [MarshalAs(UnmanagedType.Struct)] out object Faces);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(64)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(64)]
         public virtual extern object GetDisplayStateProperties([In, MarshalAs(UnmanagedType.BStr)] string DisplayStateName);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(65)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(65)]
         public virtual extern object GetDisplayStateComponentProperties([In, MarshalAs(UnmanagedType.BStr)] string DisplayStateName, [MarshalAs(UnmanagedType.Struct)] out object Components);
         /// <summary>
         /// The two bool filters are forwarded as given and narrow which components end up in the
         /// out VARIANT.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(66)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(66)]
         public virtual extern object GetDisplayStateComponentVisibility([In, MarshalAs(UnmanagedType.BStr)] string DisplayStateName, [In] bool Onlyhidden, [In] bool ToplevelOnly, [MarshalAs(UnmanagedType.Struct)] out object Components);
         /// <summary>
         /// WhichPane is an int that is forwarded without validation. SetExpanded takes the same
@@ -213,34 +213,34 @@ namespace LanroLio
         /// return. Read both after the call.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.IDispatch), DispId(71)]
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(71)]
         public virtual extern object AddExplodeStep2([In] double ExplDist, [In] int ExplDirIndex, [In] bool ReverseDir, [In] double ExplAng, [In] int RotAxisIndex, [In] bool ReverseAng, [In] bool RotateAboutOrigin, [In] bool AutoSpaceComponentsOnDrag, out int Error);
         /// <summary>
         /// The radial variant takes a distance, an angle and a divergence flag, and also reports
         /// through an out Error.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.IDispatch), DispId(72)]
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(72)]
         public virtual extern object AddRadialExplodeStep([In] double ExplDist, [In] double ExplAng, [In] bool DivergeFromAxis, out int Error);
         /// <summary>
         /// Part explode steps are tied to the named explode view, and the step is returned as
         /// IDispatch with an out Error.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.IDispatch), DispId(73)]
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(73)]
         public virtual extern object AddPartExplodeStep([In, MarshalAs(UnmanagedType.BStr)] string ExplodeView, [In] double ExplDist, [In] int ExplDirIndex, [In] bool ReverseDir, [In] bool AutoSpaceBodiesOnDrag, out int Error);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.IDispatch), DispId(74)]
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(74)]
         public virtual extern object GetPartExplodeStep([In] int Index);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(75)]
         public virtual extern int GetNumberOfPartExplodeSteps();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr), DispId(76)]
+        [return: MarshalAs(UnmanagedType.BStr)][DispId(76)]
         public virtual extern string GetCurrentPartExplodeViewName();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(77)]
         public virtual extern int Get3DExperienceType();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr), DispId(78)]
+        [return: MarshalAs(UnmanagedType.BStr)][DispId(78)]
         public virtual extern string GetRepresentationParent();
         /// <summary>
         /// The product flag and the representation parent name are set together in a single call.
@@ -250,7 +250,7 @@ namespace LanroLio
         [MethodImpl(MethodImplOptions.InternalCall), DispId(81)]
         public virtual extern bool IsDefeature();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Struct), DispId(82)]
+        [return: MarshalAs(UnmanagedType.Struct)][DispId(82)]
         public virtual extern object GetCutListItems();
     }
 }
