@@ -92,7 +92,7 @@ namespace LanroLio.Tests
 
         private static object[] Arguments(MethodInfo notification)
         {
-            return notification.GetParameters().Select(p => p.ParameterType.IsByRef ? null : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+            return notification.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
         }
 
         [Fact]
