@@ -110,8 +110,8 @@ namespace LanroLio
                     [System.Runtime.InteropServices.InAttribute()] double DraftAngle);
 
         /// <summary>
-        /// StopFacesOut is declared ref with only InAttribute. The marshaler therefore sends the
-        /// caller's reference in, and this signature does not copy a value back out.
+        /// StopFacesOut is In and Out here, so the callee's reference is copied back to the
+        /// caller's variable after the call.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -121,7 +121,7 @@ namespace LanroLio
                     [System.Runtime.InteropServices.InAttribute()] double Y, 
                     [System.Runtime.InteropServices.InAttribute()] double Z, 
                     [System.Runtime.InteropServices.InAttribute()] double DraftAngle, 
-                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Face2 StopFacesOut);
+                    [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref LanroLio.Face2 StopFacesOut);
 
         /// <summary>
         /// This is a hidden placeholder that reserves a vtable slot and DispId 15. Deleting it
