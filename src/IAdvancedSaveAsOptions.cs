@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of AdvancedSaveAsOptionsClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("F6C1B31F-F4B0-4CFA-989A-3A6C83D5FE0B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F6C1B31F-F4B0-4CFA-989A-3A6C83D5FE0B")]
     public interface IAdvancedSaveAsOptions
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]

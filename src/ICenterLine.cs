@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM interface bound by GUID; member order and DispIds must match the type library, so
     /// members must not be reordered, removed or inserted.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("90DE8CD7-CFFC-414B-8380-131C739F9FB5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("90DE8CD7-CFFC-414B-8380-131C739F9FB5")]
     public interface ICenterLine
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace LanroLio
     /// Binding to an existing COM interface; the GUID and DispIds identify it to the application
     /// and must stay unchanged.
     /// </summary>
-    [ComImport, Guid("6BEB0423-EDA4-11D5-AF64-00C04F603FAF"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("6BEB0423-EDA4-11D5-AF64-00C04F603FAF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICenterMark
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,7 @@ namespace LanroLio
     /// Most members come in pairs: the plain form returns late-bound IDispatch or VARIANT objects,
     /// while the I-prefixed form returns typed interfaces.
     /// </summary>
-    [ComImport, Guid("53427820-4534-4E9F-B8E8-5165E4B6285C"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("53427820-4534-4E9F-B8E8-5165E4B6285C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICenterOfMass
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace LanroLio
     /// DispIds here are sparse, so the gaps must not be filled by new members without matching the
     /// type library.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("732F374E-46D4-4E7E-9DFA-89572C0BDFBE")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("732F374E-46D4-4E7E-9DFA-89572C0BDFBE")]
     public interface IChainPatternFeatureData
     {
         /// <summary>

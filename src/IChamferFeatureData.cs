@@ -8,7 +8,7 @@ namespace LanroLio
     /// InterfaceType 1 makes this an IUnknown-based vtable interface, so member order alone defines
     /// the slots; never reorder.
     /// </summary>
-    [TypeLibType((short) 80), Guid("7271D7C7-ACC9-11D3-B97F-001083029A97"), InterfaceType((short) 1), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual), Guid("7271D7C7-ACC9-11D3-B97F-001083029A97"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
     public interface IChamferFeatureData
     {
         /// <summary>

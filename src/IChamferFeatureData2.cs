@@ -8,7 +8,7 @@ namespace LanroLio
     /// Extends the older chamfer interface with selection access and entity lists; the first four
     /// members keep the same DispIds.
     /// </summary>
-    [ComImport, Guid("8427D092-A1FC-49C9-B1ED-EC52D2389E9A"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("8427D092-A1FC-49C9-B1ED-EC52D2389E9A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IChamferFeatureData2
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

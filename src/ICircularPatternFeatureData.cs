@@ -8,7 +8,7 @@ namespace LanroLio
     /// Binds the circular pattern data interface; the typed overloads take older ModelDoc and
     /// Component types, and IAccessSelections2 takes the newer ModelDoc2 and Component2.
     /// </summary>
-    [TypeLibType((short) 0x1050), Guid("DBBF39DE-7AB5-11D4-AEB6-00C04FA0AC51"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("DBBF39DE-7AB5-11D4-AEB6-00C04FA0AC51"), ComImport]
     public interface ICircularPatternFeatureData
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace LanroLio
     /// Closed corner data follows the same access and release protocol as the other feature data
     /// interfaces.
     /// </summary>
-    [Guid("2134CBFC-0DDA-11D5-AEDD-00C04FA0AC51"), TypeLibType((short) 0x1050), ComImport]
+    [Guid("2134CBFC-0DDA-11D5-AEDD-00C04FA0AC51"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IClosedCornerFeatureData
     {
         /// <summary>

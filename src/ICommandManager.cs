@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 [ComConversionLoss]
 [Guid("F61069CF-2E42-4AC4-A517-6A95B79E45EE")]
 [ComImport]
-[TypeLibType(4176)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface ICommandManager
 {
 	/// <summary>

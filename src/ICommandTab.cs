@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [Guid("FC248E07-607D-4429-960B-E4CE20AB55AB")]
 [ComImport]
-[TypeLibType(4176)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface ICommandTab
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

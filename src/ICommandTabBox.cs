@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [ComImport]
 [Guid("1DBAAB20-9626-4CB8-A275-C346AC425362")]
-[TypeLibType(4176)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface ICommandTabBox
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [ComImport]
 [Guid("4E23A946-7D96-40A2-BDA0-FDF9767C438D")]
-[TypeLibType(4176)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IComment
 {
 	/// <summary>

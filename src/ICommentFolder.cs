@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [Guid("693E3D8B-3CB9-4D5C-9FCF-E021149BBC38")]
 [ComImport]
-[TypeLibType(4176)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface ICommentFolder
 {
 	/// <summary>

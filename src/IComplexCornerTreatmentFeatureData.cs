@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Trim settings for a complex corner on structural members.
 /// </summary>
-[TypeLibType(4176)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [Guid("BBC3B443-CDD1-4FB3-A70F-454BBD6BCEC8")]
 [ComImport]
 public interface IComplexCornerTreatmentFeatureData

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of EntityClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("8AA7A607-5DF3-4638-924C-8BCACB21166B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8AA7A607-5DF3-4638-924C-8BCACB21166B")]
     public interface IEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10001)]

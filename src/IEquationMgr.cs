@@ -6,7 +6,7 @@ namespace LanroLio
     /// <summary>
     /// The IEquationMgr interface.
     /// </summary>
-    [Guid("02272CE8-FE52-4B94-B120-6D1826FDBE32"), TypeLibType(4176), ComImport()]
+    [Guid("02272CE8-FE52-4B94-B120-6D1826FDBE32"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport()]
     public interface IEquationMgr
     {
         /// <summary>

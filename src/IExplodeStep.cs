@@ -7,7 +7,7 @@ namespace LanroLio
     /// The IExplodeStep interface.
     /// </summary>
     [Guid("7241680B-0BC6-11D4-AEEE-00C04F61025C"), ComImport()]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IExplodeStep
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace LanroLio
     /// The IExportPdfData interface.
     /// </summary>
     [Guid("33D23C34-D27A-4635-91DF-8BEFFE51900A"), ComImport()]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IExportPdfData
     {
         /// <summary>

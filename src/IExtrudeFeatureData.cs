@@ -8,7 +8,7 @@ namespace LanroLio
     /// </summary>
     [Guid("908A7175-B72C-11D3-B981-001083029A97"), ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    [TypeLibType(80)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual)]
     public interface IExtrudeFeatureData
     {
         /// <summary>

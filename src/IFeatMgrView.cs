@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of FeatMgrViewClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("1593C594-6878-4A2C-9EBE-B371D7993665")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("1593C594-6878-4A2C-9EBE-B371D7993665")]
     public interface IFeatMgrView
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of FeatureFolderClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("E5231856-0F30-4B0C-884A-6B4D22CFC3F5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E5231856-0F30-4B0C-884A-6B4D22CFC3F5")]
     public interface IFeatureFolder
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM import of the interface; the GUID and TypeLibType flags must match the registered type
     /// library, or casts from the application's objects will fail at run time.
     /// </summary>
-    [ComImport, Guid("83A33D4A-27C5-11CE-BFD4-00400513BB57"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("83A33D4A-27C5-11CE-BFD4-00400513BB57"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGtol
     {
         /// <summary>
@@ -76,9 +76,9 @@ namespace LanroLio
         /// TypeLibFunc 0x40 hides this member from type browsers. It still takes a vtable slot, so
         /// it has to stay declared for the later members to line up.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0x11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Dummy1();
-        [DispId(0x12), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x12), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Dummy2();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -100,7 +100,7 @@ namespace LanroLio
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x17)]
         double IGetLeaderInfo(out int PointCount);
-        [DispId(0x18), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x18), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Dummy3();
         [DispId(0x19), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         double IGetTextPoint();

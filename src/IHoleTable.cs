@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of HoleTableClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("68659824-C3F9-4EB8-B2D2-A89EADE322C0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("68659824-C3F9-4EB8-B2D2-A89EADE322C0")]
     public interface IHoleTable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

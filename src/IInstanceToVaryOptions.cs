@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of InstanceToVaryOptionsClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("33F7F550-38EA-4653-BC33-D40E761FC5FC")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("33F7F550-38EA-4653-BC33-D40E761FC5FC")]
     public interface IInstanceToVaryOptions
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]

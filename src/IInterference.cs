@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of InterferenceClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("F3ABE0D7-F1FB-49DE-917F-6F1176F549F0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F3ABE0D7-F1FB-49DE-917F-6F1176F549F0")]
     public interface IInterference
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of LibraryFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("5ACE46F4-BF8A-44BD-83EC-778CB975E9C8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5ACE46F4-BF8A-44BD-83EC-778CB975E9C8")]
     public interface ILibraryFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of LightDialogClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("76CCFC16-6F48-4DC5-8747-714531E2B646")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("76CCFC16-6F48-4DC5-8747-714531E2B646")]
     public interface ILightDialog
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of LinearPatternFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("08FC59FE-1889-4D66-9E29-714E3F165B5B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("08FC59FE-1889-4D66-9E29-714E3F165B5B")]
     public interface ILinearPatternFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

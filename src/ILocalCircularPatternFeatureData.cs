@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of LocalCircularPatternFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("7A22BB00-3E24-4073-A1D7-940283099EA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7A22BB00-3E24-4073-A1D7-940283099EA4")]
     public interface ILocalCircularPatternFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of LocalCurvePatternFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("D1A84D0E-276B-42E4-B8CC-ABB749240423")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D1A84D0E-276B-42E4-B8CC-ABB749240423")]
     public interface ILocalCurvePatternFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of MagneticLineClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("9A12C2E1-F33B-4CFE-AC33-C73A4FBB886C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9A12C2E1-F33B-4CFE-AC33-C73A4FBB886C")]
     public interface IMagneticLine
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]

@@ -8,7 +8,7 @@ namespace LanroLio
     /// The GUID must match the type library's interface ID, or the cast from the runtime COM object
     /// fails with an InvalidCastException.
     /// </summary>
-    [Guid("AA5641DA-19E4-4B95-99CD-7C7E3902A307"), TypeLibType((short) 0x1050), ComImport]
+    [Guid("AA5641DA-19E4-4B95-99CD-7C7E3902A307"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IMotionPlotFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -8,7 +8,7 @@ namespace LanroLio
     /// TypeLibType 0x1050 marks this as a dual, dispatchable interface, so both vtable and
     /// IDispatch callers reach the same members.
     /// </summary>
-    [TypeLibType((short) 0x1050), Guid("9ED126F7-935E-4279-9171-4086A235719B"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("9ED126F7-935E-4279-9171-4086A235719B"), ComImport]
     public interface IMouse
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -4,7 +4,7 @@ namespace LanroLio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("6D5845F5-68F8-4492-9220-58EA193A7B24"), TypeLibType((short) 0x1050), ComImport]
+    [Guid("6D5845F5-68F8-4492-9220-58EA193A7B24"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IMoveCopyBodyFeatureData
     {
         /// <summary>

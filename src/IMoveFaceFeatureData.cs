@@ -4,7 +4,7 @@ namespace LanroLio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("BC300B17-346F-4511-8D31-969C580BB16B"), ComImport, TypeLibType((short) 0x1050)]
+    [Guid("BC300B17-346F-4511-8D31-969C580BB16B"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMoveFaceFeatureData
     {
         /// <summary>

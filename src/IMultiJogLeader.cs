@@ -4,7 +4,7 @@ namespace LanroLio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x1050), Guid("01EB5266-6CA9-4F59-B0B4-A040DD1CCFB6"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("01EB5266-6CA9-4F59-B0B4-A040DD1CCFB6"), ComImport]
     public interface IMultiJogLeader
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace LanroLio
     /// declarations carry no bodies; each call crosses into the host application through the
     /// dispatch ID given on it.
     /// </summary>
-    [Guid("78BE0C01-520D-4D9B-9B7C-395487ABA39F"), TypeLibType((short) 0x1050), ComImport]
+    [Guid("78BE0C01-520D-4D9B-9B7C-395487ABA39F"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IPartExplodeStep
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace LanroLio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1050), Guid("D1A11552-18B4-41FA-B0A5-C4F21C4C2FA4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D1A11552-18B4-41FA-B0A5-C4F21C4C2FA4")]
     public interface IPartialEdgeFilletData
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace LanroLio
     /// Method order and DispIds must stay as declared, because the interface is bound by vtable
     /// layout.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("76C0E8B6-0F1B-4DA1-9812-C46C0E6AD9C0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("76C0E8B6-0F1B-4DA1-9812-C46C0E6AD9C0")]
     public interface IPartingLineFeatureData
     {
         /// <summary>

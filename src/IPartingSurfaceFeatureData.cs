@@ -8,7 +8,7 @@ namespace LanroLio
     /// AccessSelections and ReleaseSelectionAccess bracket the edit in the same way as the parting
     /// line interface.
     /// </summary>
-    [TypeLibType((short) 0x1050), ComImport, Guid("243D4C1D-6A24-4FF9-83B7-D409EC6B5185")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("243D4C1D-6A24-4FF9-83B7-D409EC6B5185")]
     public interface IPartingSurfaceFeatureData
     {
         [DispId(1)]

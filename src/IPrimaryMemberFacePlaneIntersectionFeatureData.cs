@@ -8,7 +8,7 @@ namespace LanroLio
     /// All lists cross the boundary as VARIANTs; the setters return false when the host rejects the
     /// input.
     /// </summary>
-    [TypeLibType((short) 0x1050), ComImport, Guid("960C4502-4E8B-4AF8-9353-3EB7DF976340")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("960C4502-4E8B-4AF8-9353-3EB7DF976340")]
     public interface IPrimaryMemberFacePlaneIntersectionFeatureData
     {
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// Segments and their types are separate VARIANT arrays that the caller pairs by position.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("94748A32-BA1A-4CFC-9C26-CECBB530ACA9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("94748A32-BA1A-4CFC-9C26-CECBB530ACA9")]
     public interface IPrimaryMemberPathSegmentFeatureData
     {
         [DispId(1)]

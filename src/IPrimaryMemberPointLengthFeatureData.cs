@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// Points and point types come back as parallel VARIANT arrays, matched by index.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("F07249F5-1D7C-403C-A10C-FF92AB159C3C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F07249F5-1D7C-403C-A10C-FF92AB159C3C")]
     public interface IPrimaryMemberPointLengthFeatureData
     {
         [return: MarshalAs(UnmanagedType.Struct)]

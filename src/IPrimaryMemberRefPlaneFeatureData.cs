@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// Each reference group has a getter, a setter and a matching types array.
     /// </summary>
-    [TypeLibType((short) 0x1050), Guid("0BA107AA-BC60-4E9C-80C7-16FEF2F1BE81"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0BA107AA-BC60-4E9C-80C7-16FEF2F1BE81"), ComImport]
     public interface IPrimaryMemberRefPlaneFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

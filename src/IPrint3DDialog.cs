@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// Only the dialog refresh is declared on this interface.
     /// </summary>
-    [TypeLibType((short) 0x1050), ComImport, Guid("41BD2A2F-BF57-49D6-9A56-D46B82DA04C8")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("41BD2A2F-BF57-49D6-9A56-D46B82DA04C8")]
     public interface IPrint3DDialog
     {
         /// <summary>

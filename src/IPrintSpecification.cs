@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// Ranges accumulate through AddPrintRange until ResetPrintRange clears them.
     /// </summary>
-    [Guid("31FE2DC2-4B50-46AC-AE14-ADB3DC79C03B"), TypeLibType((short) 0x1050), ComImport]
+    [Guid("31FE2DC2-4B50-46AC-AE14-ADB3DC79C03B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IPrintSpecification
     {
         /// <summary>

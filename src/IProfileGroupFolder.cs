@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// The plane and sketch come back as IDispatch, so callers must cast them.
     /// </summary>
-    [Guid("6C43FD3D-2BEC-4BA5-AF61-FD44555CA1DB"), ComImport, TypeLibType((short) 0x1050)]
+    [Guid("6C43FD3D-2BEC-4BA5-AF61-FD44555CA1DB"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IProfileGroupFolder
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

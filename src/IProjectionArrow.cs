@@ -8,7 +8,7 @@ namespace LanroLio
     /// Each getter has an object-returning form and a typed I-prefixed form with its own dispatch
     /// ID.
     /// </summary>
-    [Guid("A2227E65-A3A7-11D4-AEFF-00C04F603FAF"), ComImport, TypeLibType((short) 0x1050)]
+    [Guid("A2227E65-A3A7-11D4-AEFF-00C04F603FAF"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IProjectionArrow
     {
         [return: MarshalAs(UnmanagedType.IDispatch)]

@@ -8,7 +8,7 @@ namespace LanroLio
     /// This interface declares three selection-access entry points, taking IDispatch, ModelDoc with
     /// Component, or ModelDoc2 with Component2.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("459F4B5C-7F8C-4A7E-8AA0-FCFB6ED2D286")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("459F4B5C-7F8C-4A7E-8AA0-FCFB6ED2D286")]
     public interface IProjectionCurveFeatureData
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of PtnrPMPageClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("0AFB9D4A-8899-40AB-A8C0-E4E092EDFE68")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0AFB9D4A-8899-40AB-A8C0-E4E092EDFE68")]
     public interface IPtnrPMPage
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(131073)]

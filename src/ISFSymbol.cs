@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SFSymbolClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("CCC477F6-472C-4F8E-B55B-5DCAB92492C6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CCC477F6-472C-4F8E-B55B-5DCAB92492C6")]
     public interface ISFSymbol
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SMCornerReliefDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("89CF107B-AC45-4985-9AA1-724F75F338F8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("89CF107B-AC45-4985-9AA1-724F75F338F8")]
     public interface ISMCornerReliefData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SMGussetFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("7C7F442B-B696-4CA3-BAAF-D3AD8B710874")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7C7F442B-B696-4CA3-BAAF-D3AD8B710874")]
     public interface ISMGussetFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SafeArrayUtilityClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("BA821C5B-F24B-440F-BC56-28E9E6CA0B71")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("BA821C5B-F24B-440F-BC56-28E9E6CA0B71")]
     public interface ISafeArrayUtility
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

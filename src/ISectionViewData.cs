@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SectionViewDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("20F85A33-5B71-468B-AC1E-B995EB3C5905")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("20F85A33-5B71-468B-AC1E-B995EB3C5905")]
     public interface ISectionViewData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(20)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SelectDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("5F1F4CA3-8074-4979-948D-61AC02A374C5")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5F1F4CA3-8074-4979-948D-61AC02A374C5")]
     public interface ISelectData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]

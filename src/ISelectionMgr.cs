@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SelectionMgrClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("4091A845-F0A4-4240-ACAF-F2450A947C76")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4091A845-F0A4-4240-ACAF-F2450A947C76")]
     public interface ISelectionMgr
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

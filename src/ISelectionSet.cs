@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SelectionSetClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("040D268B-6987-4C6E-B6D3-C4D5B5D74B88")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("040D268B-6987-4C6E-B6D3-C4D5B5D74B88")]
     public interface ISelectionSet
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

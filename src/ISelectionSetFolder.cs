@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SelectionSetFolderClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("AFF05625-E350-48AA-AFE6-704556B61720")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AFF05625-E350-48AA-AFE6-704556B61720")]
     public interface ISelectionSetFolder
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SelectionSetItemClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("22447DFF-2477-49AF-93C9-1C0DF84EDF1A")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("22447DFF-2477-49AF-93C9-1C0DF84EDF1A")]
     public interface ISelectionSetItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SensorClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("6FB99FEC-77C7-4136-8A63-C77EB23791F0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6FB99FEC-77C7-4136-8A63-C77EB23791F0")]
     public interface ISensor
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]

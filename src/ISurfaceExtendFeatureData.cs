@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SurfaceExtendFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("0E54C514-0F8E-4322-B4B1-DFAADE34AF47")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0E54C514-0F8E-4322-B4B1-DFAADE34AF47")]
     public interface ISurfaceExtendFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SurfaceFlattenFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("A4F812BF-82A7-45AE-9C6E-D98757F08268")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A4F812BF-82A7-45AE-9C6E-D98757F08268")]
     public interface ISurfaceFlattenFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

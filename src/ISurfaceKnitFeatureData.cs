@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SurfaceKnitFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("F5941038-009E-43D5-AFAC-CA5ABC724A07")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("F5941038-009E-43D5-AFAC-CA5ABC724A07")]
     public interface ISurfaceKnitFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

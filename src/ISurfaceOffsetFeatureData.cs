@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SurfaceOffsetFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("7D6577DA-A8E0-42D1-BE07-648840EF0F58")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7D6577DA-A8E0-42D1-BE07-648840EF0F58")]
     public interface ISurfaceOffsetFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]

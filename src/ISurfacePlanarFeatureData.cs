@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SurfacePlanarFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("AA64455A-40C5-47BD-81B4-954ABA5DAF2D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AA64455A-40C5-47BD-81B4-954ABA5DAF2D")]
     public interface ISurfacePlanarFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

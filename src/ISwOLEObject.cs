@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SwOLEObjectClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("247F7D16-0370-4BA5-8BFF-C5F6DA388A06")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("247F7D16-0370-4BA5-8BFF-C5F6DA388A06")]
     public interface ISwOLEObject
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SwPEClassFactoryClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("455E1BDA-7099-4100-885D-D5A67423CC75")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("455E1BDA-7099-4100-885D-D5A67423CC75")]
     public interface ISwPEClassFactory
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of SWSceneClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("B9323A45-3BF1-484E-924D-DC35C35F2018")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B9323A45-3BF1-484E-924D-DC35C35F2018")]
     public interface ISwScene
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM interface of ThickenFeatureDataClass: its members in the class's order, with the class's DispIds.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1050), Guid("5FE3910B-6422-4C9D-8B17-F558D82A56E8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5FE3910B-6422-4C9D-8B17-F558D82A56E8")]
     public interface IThickenFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM coclass wrapper; ComImport with no body means every call is routed through the COM
     /// object, so members must keep the type library's order and DispIds to bind correctly.
     /// </summary>
-    [Guid("AED74CFB-F9F9-4414-BA46-72DB66FB326A"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("AED74CFB-F9F9-4414-BA46-72DB66FB326A"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class InstanceToVaryOptionsClass : IInstanceToVaryOptions, InstanceToVaryOptions
     {
         /// <summary>

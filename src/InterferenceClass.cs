@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM wrapper for one interference result; calls go straight to the COM object.
     /// </summary>
-    [Guid("DA88E85D-EBC5-4ED3-8D2B-DEE14ADF2F05"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("DA88E85D-EBC5-4ED3-8D2B-DEE14ADF2F05"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class InterferenceClass : IInterference, Interference
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]

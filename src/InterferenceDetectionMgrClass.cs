@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM wrapper for an interference detection session; each result pairs a Count getter with an
     /// I-prefixed getter that takes that count.
     /// </summary>
-    [Guid("0D82D71B-8C8C-4833-AEF8-3B4B05E01053"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("0D82D71B-8C8C-4833-AEF8-3B4B05E01053"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class InterferenceDetectionMgrClass : IInterferenceDetectionMgr, InterferenceDetectionMgr
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

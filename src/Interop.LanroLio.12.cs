@@ -10,7 +10,7 @@ namespace LanroLio
 	/// still match.
 	/// </summary>
 	[ComImport, Guid("843796FC-6BC7-41F2-B830-5B4809DBFF9F"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDimPatternFeatureData
 	{
 		[DispId(1)]
@@ -118,7 +118,7 @@ namespace LanroLio
 	/// are. A new member belongs at the end, never in a gap.
 	/// </summary>
 	[ComImport, Guid("83A33D3A-27C5-11CE-BFD4-00400513BB57"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDimension
 	{
 		[DispId(3)]
@@ -330,7 +330,7 @@ namespace LanroLio
 	}
 
 	[ComImport, Guid("F43444A8-1D72-4178-95C8-7108CF29E016"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDimensionTolerance
 	{
 		[DispId(2)]
@@ -428,7 +428,7 @@ namespace LanroLio
 	}
 
 	[ComImport, Guid("2873E26D-446D-477F-B853-7BF876D2AB5D"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDimensionSensorData
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace LanroLio {
     /// this interface from the COM object.
     /// </summary>
     [GuidAttribute("6B39655E-381B-4BD0-89F5-640D48593F15")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IFeatureManager {
 

@@ -424,7 +424,7 @@ namespace LanroLio
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("AF0197E7-93DB-4C04-9F31-D6734CC82F8A")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AdvancedHoleFeatureDataClass : IAdvancedHoleFeatureData, AdvancedHoleFeatureData
     {
@@ -466,7 +466,7 @@ namespace LanroLio
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("747BFC12-BBFF-4EA8-8C3D-C1EEB9DF7DD3")]
     public class AdvancedSaveAsOptionsClass : IAdvancedSaveAsOptions, AdvancedSaveAsOptions
     {
@@ -496,7 +496,7 @@ namespace LanroLio
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("53BD3695-438E-4095-B89F-519BFE17438E")]
     public class AdvancedSelectionCriteriaClass : IAdvancedSelectionCriteria, AdvancedSelectionCriteria
     {
@@ -544,7 +544,7 @@ namespace LanroLio
     /// A COM coclass wrapper for animation playback. Each method returns the server's success flag.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("37E2A1FC-953E-4383-B190-DDB09E06096E")]
     public class AnimationClass : IAnimation, Animation

@@ -10,7 +10,7 @@ namespace LanroLio
     /// therefore calls members through vtable slots in declaration order, so members must not be
     /// reordered.
     /// </summary>
-    [ComImport, TypeLibType(0x1050), Guid("4D8E09C8-3DC3-4A62-9940-626E582A1672")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4D8E09C8-3DC3-4A62-9940-626E582A1672")]
     public interface ISlicingData
     {
         /// <summary>
@@ -48,7 +48,7 @@ namespace LanroLio
     /// Every interface here is a runtime-callable wrapper with no managed body. InternalCall tells
     /// the runtime to route each call to the COM object.
     /// </summary>
-    [ComImport, Guid("F2B90CF8-31BC-4986-A041-082DAE06174F"), TypeLibType(0x1050)]
+    [ComImport, Guid("F2B90CF8-31BC-4986-A041-082DAE06174F"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISmartComponentFeatureData
     {
         /// <summary>
@@ -61,14 +61,14 @@ namespace LanroLio
         void ReleaseSelectionAccess();
     }
 
-    [ComImport, TypeLibType(0x1050), Guid("5A5571D6-6AE6-43C2-BA62-ED625C7B2047")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("5A5571D6-6AE6-43C2-BA62-ED625C7B2047")]
     public interface ISnapShot
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
         bool Activate();
     }
 
-    [ComImport, TypeLibType(0x1050), Guid("41607756-57A8-4E03-9BAC-2444B5FABC9D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("41607756-57A8-4E03-9BAC-2444B5FABC9D")]
     public interface ISplineHandle
     {
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
@@ -77,7 +77,7 @@ namespace LanroLio
         bool Select([In] bool AppendFlag);
     }
 
-    [ComImport, Guid("8756D54C-F73E-4FC4-A3F7-1588BAFB35B7"), TypeLibType(0x1050)]
+    [ComImport, Guid("8756D54C-F73E-4FC4-A3F7-1588BAFB35B7"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISplineParamData
     {
         /// <summary>
@@ -110,7 +110,7 @@ namespace LanroLio
         bool SetKnotPoints([In, MarshalAs(UnmanagedType.Struct)] object KnotPoints);
     }
 
-    [ComImport, Guid("4AFD6AD9-AF35-44EB-8E9B-E15007FBDA62"), TypeLibType(0x1050)]
+    [ComImport, Guid("4AFD6AD9-AF35-44EB-8E9B-E15007FBDA62"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISplitBodyFeatureData
     {
         /// <summary>
@@ -162,7 +162,7 @@ namespace LanroLio
         void SetSplitBodies2([In, MarshalAs(UnmanagedType.Struct)] object PathVar, [In, MarshalAs(UnmanagedType.Struct)] object FlagVar, [In, MarshalAs(UnmanagedType.Struct)] object BodyOrigin);
     }
 
-    [ComImport, Guid("215B0BEC-DDCD-4ECE-BD49-B22C8AED9E7D"), TypeLibType(0x1050)]
+    [ComImport, Guid("215B0BEC-DDCD-4ECE-BD49-B22C8AED9E7D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISplitLineFeatureData
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -211,7 +211,7 @@ namespace LanroLio
         void ISetSplitTargets([In] int Count, [MarshalAs(UnmanagedType.IDispatch), In] ref object DispArr);
     }
 
-    [ComImport, TypeLibType(0x1050), Guid("0F8F1B36-FABA-4552-82C3-5511CA5124E6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0F8F1B36-FABA-4552-82C3-5511CA5124E6")]
     public interface ISpring
     {
         [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall)]
@@ -226,7 +226,7 @@ namespace LanroLio
         object GetProfilePoints();
     }
 
-    [ComImport, Guid("F3F83396-6439-46BD-9927-2449083ECDC2"), TypeLibType(0x1050)]
+    [ComImport, Guid("F3F83396-6439-46BD-9927-2449083ECDC2"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStructuralMemberFeatureData
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -269,7 +269,7 @@ namespace LanroLio
         object GetSketchSegments([MarshalAs(UnmanagedType.Interface), In] Body2 PBodyIn);
     }
 
-    [ComImport, TypeLibType(0x1050), Guid("7AB32A90-2F72-454B-8D4C-74CEF91D4B48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7AB32A90-2F72-454B-8D4C-74CEF91D4B48")]
     public interface IStructuralMemberGroup
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -281,7 +281,7 @@ namespace LanroLio
         void ISetSegments([In] int Count, [MarshalAs(UnmanagedType.Interface), In] ref SketchSegment SegArr);
     }
 
-    [ComImport, TypeLibType(0x1050), Guid("384D3399-E24F-424F-99B7-56EB093FE107")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("384D3399-E24F-424F-99B7-56EB093FE107")]
     public interface IStructureSystemFolder
     {
         /// <summary>
@@ -301,7 +301,7 @@ namespace LanroLio
         object GetCornerManagementFolder();
     }
 
-    [ComImport, Guid("40CFC1F6-F741-4076-A950-1CEC90526456"), TypeLibType(0x1050)]
+    [ComImport, Guid("40CFC1F6-F741-4076-A950-1CEC90526456"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStructureSystemMemberFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -323,7 +323,7 @@ namespace LanroLio
         object GetSplitMember();
     }
 
-    [ComImport, Guid("450C4230-5025-4601-99C3-757557005EB9"), TypeLibType(0x1050)]
+    [ComImport, Guid("450C4230-5025-4601-99C3-757557005EB9"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IStructureSystemMemberProfile
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
@@ -331,7 +331,7 @@ namespace LanroLio
         object GetSketch();
     }
 
-    [ComImport, TypeLibType(0x1050), Guid("008D2171-84DF-4D3B-ACD7-BE6EA5A281CE")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("008D2171-84DF-4D3B-ACD7-BE6EA5A281CE")]
     public interface IStructureSystemSplitMember
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]

@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM import of the sweep feature data interface; the Guid and DispIds must match the type
     /// library, because calls dispatch by these ids and not by member order or name.
     /// </summary>
-    [Guid("07799F9D-7E4F-40DE-87AE-AEBAABA6A3BC"), ComImport, TypeLibType((short) 4176)]
+    [Guid("07799F9D-7E4F-40DE-87AE-AEBAABA6A3BC"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISweepFeatureData
     {
         // -------------- Methods --------------
@@ -100,7 +100,7 @@ namespace LanroLio
     /// Swept flange data exposes the same selection-access pair as the sweep interface, but at
     /// DispIds 1 and 2 instead of 1 and 3.
     /// </summary>
-    [Guid("9C327BD2-4026-417A-A5BB-883F8A26277F"), ComImport, TypeLibType((short) 4176)]
+    [Guid("9C327BD2-4026-417A-A5BB-883F8A26277F"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISweptFlangeFeatureData
     {
         // -------------- Methods --------------
@@ -128,7 +128,7 @@ namespace LanroLio
         int GetErrorCodes();
     }
 
-    [TypeLibType((short) 4176), ComImport, Guid("80379190-5CD4-42AD-A3BE-3EBA920FA920")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("80379190-5CD4-42AD-A3BE-3EBA920FA920")]
     public interface ITabAndSlotFeatureData
     {
         // -------------- Methods --------------
@@ -148,7 +148,7 @@ namespace LanroLio
         object SelectionGetGroups();
     }
 
-    [Guid("94D89C12-93E7-4DA1-9239-5E93830B5635"), TypeLibType((short) 4176), ComImport]
+    [Guid("94D89C12-93E7-4DA1-9239-5E93830B5635"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ITableAnchor
     {
         // -------------- Methods --------------

@@ -4,8 +4,8 @@ namespace LanroLio
 
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("83A33D70-27C5-11CE-BFD4-00400513BB57")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ParameterClass : LanroLio.IParameter, LanroLio.Parameter
     {
         

@@ -6,9 +6,9 @@ namespace LanroLio
     /// that number and a mismatch calls the wrong member.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)(2))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("D45B744B-DFDC-405C-AE88-6991FBBC44D2")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)(0))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SweepFeatureDataClass : ISweepFeatureData, SweepFeatureData
     {
         /// <summary>
@@ -150,9 +150,9 @@ namespace LanroLio
     /// Equal numbers in the two classes do not name the same member.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)(2))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("560835F9-250E-4958-BE6E-015B896F45CE")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)(0))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SweptFlangeFeatureDataClass : ISweptFlangeFeatureData, SweptFlangeFeatureData
     {
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -197,9 +197,9 @@ namespace LanroLio
     }
 
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)(2))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("42B74814-4E69-49D8-85E9-DD64CBC073FA")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)(0))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TabAndSlotFeatureDataClass : ITabAndSlotFeatureData, TabAndSlotFeatureData
     {
         [global::System.Runtime.InteropServices.DispId(1)]
@@ -227,9 +227,9 @@ namespace LanroLio
     }
 
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType((short)(2))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.Guid("3B6E83F4-E4E5-4378-88A4-385A43E0DF71")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)(0))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TableAnchorClass : ITableAnchor, TableAnchor
     {
         [global::System.Runtime.InteropServices.DispId(2)]

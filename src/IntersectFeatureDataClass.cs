@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM wrapper for intersect feature data; reading or writing selection-based data is bracketed
     /// by AccessSelections and ReleaseSelectionAccess.
     /// </summary>
-    [TypeLibType((short) 2), ClassInterface((short) 0), Guid("D0772151-CDBB-4EA0-9BBB-03F228BF773A"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("D0772151-CDBB-4EA0-9BBB-03F228BF773A"), ComImport]
     public class IntersectFeatureDataClass : IIntersectFeatureData, IntersectFeatureData
     {
         /// <summary>

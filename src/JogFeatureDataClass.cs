@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM wrapper for jog feature data; as with the other feature data, changes happen between
     /// AccessSelections and ReleaseSelectionAccess.
     /// </summary>
-    [TypeLibType((short) 2), ComImport, Guid("CD1CE2AE-A4BB-4280-A193-D8A9D0D73117"), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("CD1CE2AE-A4BB-4280-A193-D8A9D0D73117"), ClassInterface(ClassInterfaceType.None)]
     public class JogFeatureDataClass : IJogFeatureData, JogFeatureData
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM wrapper for join feature data, bracketed by AccessSelections and ReleaseSelectionAccess
     /// like the other feature data classes.
     /// </summary>
-    [Guid("3A47CAB7-6C3D-4DE5-A5BB-41E3C1D7FBD0"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("3A47CAB7-6C3D-4DE5-A5BB-41E3C1D7FBD0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class JoinFeatureDataClass : IJoinFeatureData, JoinFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

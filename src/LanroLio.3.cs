@@ -10,7 +10,7 @@ namespace LanroLio
     /// members through the vtable in declaration order, so reordering, inserting or removing
     /// members here shifts every later slot and calls the wrong native method.
     /// </summary>
-    [ComImport, Guid("272974AF-6D77-43AF-8222-A59E5537D3B7"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("272974AF-6D77-43AF-8222-A59E5537D3B7"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGtolFrame
     {
         /// <summary>
@@ -38,7 +38,7 @@ namespace LanroLio
         bool SetFrameToleranceType([In] int TolType);
     }
 
-    [ComImport, Guid("AE327CE4-CAEE-42C6-9820-121001113E06"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("AE327CE4-CAEE-42C6-9820-121001113E06"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IGussetFeatureData
     {
         /// <summary>
@@ -59,7 +59,7 @@ namespace LanroLio
         bool SetSupportingFaces([In, MarshalAs(UnmanagedType.Interface)] Face2 PFace1, [In, MarshalAs(UnmanagedType.Interface)] Face2 PFace2);
     }
 
-    [ComImport, Guid("CFBD8D35-9C42-44F5-AF20-A27988F95FD9"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("CFBD8D35-9C42-44F5-AF20-A27988F95FD9"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHealEdgesFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -87,7 +87,7 @@ namespace LanroLio
         void GetEdgeInformation(out int EdgeCountBefore, out int EdgeCountAfter);
     }
 
-    [ComImport, Guid("70E634EE-890A-421F-ABCE-5208A563423C"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("70E634EE-890A-421F-ABCE-5208A563423C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHelixFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
@@ -102,7 +102,7 @@ namespace LanroLio
         bool AddLastRecord([In, MarshalAs(UnmanagedType.Struct)] object HelixPointValue);
     }
 
-    [ComImport, Guid("D1E54427-2421-413F-9EB3-F568A6BF826D"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("D1E54427-2421-413F-9EB3-F568A6BF826D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHemFeatureData
     {
         /// <summary>
@@ -133,7 +133,7 @@ namespace LanroLio
         void SetCustomBendAllowance([In, MarshalAs(UnmanagedType.Interface)] CustomBendAllowance PBendData);
     }
 
-    [ComImport, Guid("4AFB887C-F6FD-48CF-857E-9EC34876E657"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("4AFB887C-F6FD-48CF-857E-9EC34876E657"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHoleDataTable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -154,7 +154,7 @@ namespace LanroLio
     /// The only interface in this file declared IUnknown-only. DispIds take no part in binding
     /// here, so vtable order alone selects the method, and late-bound callers cannot reach it.
     /// </summary>
-    [ComImport, Guid("B1EDF95C-E764-486A-A82E-8402D6553992"), TypeLibType((short) 80), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("B1EDF95C-E764-486A-A82E-8402D6553992"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IHoleSeriesFeatureData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -204,7 +204,7 @@ namespace LanroLio
     /// Same member set and DispIds as IHoleSeriesFeatureData, but with a different GUID and
     /// declared dual. Keep the two declarations in step when either changes.
     /// </summary>
-    [ComImport, Guid("E1BE805A-E366-497B-9C7D-55836428A084"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("E1BE805A-E366-497B-9C7D-55836428A084"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHoleSeriesFeatureData2
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -246,7 +246,7 @@ namespace LanroLio
         Component2 IGetComponents([In] int NCount);
     }
 
-    [ComImport, Guid("74DD416F-E56B-41DF-8C4C-651BCD1F72FE"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("74DD416F-E56B-41DF-8C4C-651BCD1F72FE"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHoleStandardsData
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace LanroLio
 	/// ClassInterfaceType.None keeps .NET from generating a class interface, so callers reach
 	/// members only through the listed interfaces.
 	/// </summary>
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("26453C63-D115-4B9D-93FC-DDE24B929C5B")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -43,7 +43,7 @@ namespace LanroLio
 namespace LanroLio
 {
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("55E35087-3F0B-48FD-924F-BA956C3F5ED0")]
 	[ComImport]
 	public class CoordinateSystemFeatureDataClass : ICoordinateSystemFeatureData, CoordinateSystemFeatureData
@@ -165,7 +165,7 @@ namespace LanroLio
 		public virtual extern int IGetZAxisEntitiesTypes();
 	}
 
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	[Guid("2D47768F-0143-498B-99FF-6826D775EC00")]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -218,7 +218,7 @@ namespace LanroLio
 	[Guid("6C48873D-87D5-4B2F-9D62-A89E541C5A04")]
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class CornerManagementFolderClass : ICornerManagementFolder, CornerManagementFolder
 	{
 		// Methods
@@ -247,7 +247,7 @@ namespace LanroLio
 	#pragma warning restore 1591
 
 	#pragma warning disable 1591
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[Guid("CDC9DCCC-ADEB-4DD8-B4DD-2F572BD11712")]
@@ -262,7 +262,7 @@ namespace LanroLio
 	#pragma warning restore 1591
 
 	#pragma warning disable 1591
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[Guid("EF3154CF-8ADE-497F-AF66-A5289B7C4BBF")]
@@ -334,7 +334,7 @@ namespace LanroLio
 
 	#pragma warning disable 1591
 	[Guid("99BBE860-2D15-480C-A061-E24C338F862F")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class CornerTreatmentFeatureDataClass : ICornerTreatmentFeatureData, CornerTreatmentFeatureData

@@ -10,7 +10,7 @@ namespace LanroLio {
     /// marks the coclass as creatable.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("83A33DB2-27C5-11CE-BFD4-00400513BB57")]
     [ClassInterface(ClassInterfaceType.None)]
     public class  EnumModelViewsClass: IEnumModelViews, EnumModelViews
@@ -44,7 +44,7 @@ namespace LanroLio {
             out EnumModelViews Ppenum);
     }
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("54729B8F-4086-11D3-AE9B-00C04F683CBA")]
     [ClassInterface(ClassInterfaceType.None)]
     public class  EnumSketchHatchesClass: IEnumSketchHatches, EnumSketchHatches
@@ -73,7 +73,7 @@ namespace LanroLio {
             out EnumSketchHatches Ppenum);
     }
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("83A33DCE-27C5-11CE-BFD4-00400513BB57")]
     [ClassInterface(ClassInterfaceType.None)]
     public class  EnumSketchPointsClass: IEnumSketchPoints, EnumSketchPoints
@@ -101,7 +101,7 @@ namespace LanroLio {
             out EnumSketchPoints Ppenum);
     }
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("83A33DF0-27C5-11CE-BFD4-00400513BB57")]
     [ClassInterface(ClassInterfaceType.None)]
     public class  EnumSketchSegmentsClass: IEnumSketchSegments, EnumSketchSegments
@@ -129,7 +129,7 @@ namespace LanroLio {
             out EnumSketchSegments Ppenum);
     }
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("9015E438-C504-4E9F-A4FA-A03D578FE21F")]
     [ClassInterface(ClassInterfaceType.None)]
     public class  EquationMgrClass: IEquationMgr, EquationMgr
@@ -295,7 +295,7 @@ namespace LanroLio {
         public virtual extern int GetDisabledEquationCount();
     }
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("7241680C-0BC6-11D4-AEEE-00C04F61025C")]
     [ClassInterface(ClassInterfaceType.None)]
     public class  ExplodeStepClass: IExplodeStep, ExplodeStep
@@ -406,7 +406,7 @@ namespace LanroLio {
             [In] int Index);
     }
     [ComImport()]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("3881C638-0401-4D74-B705-5E69CDDD4BF7")]
     [ClassInterface(ClassInterfaceType.None)]
     public class  ExportPdfDataClass: IExportPdfData, ExportPdfData

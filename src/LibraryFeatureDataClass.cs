@@ -9,7 +9,7 @@ namespace LanroLio
     /// </summary>
     [ComImport]
     [Guid("330CCC95-878A-42B3-A498-CEF4EE7A0A29")]
-    [ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class LibraryFeatureDataClass : ILibraryFeatureData, LibraryFeatureData
     {
         // Methods

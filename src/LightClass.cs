@@ -7,7 +7,7 @@ namespace LanroLio
     /// </summary>
     [ComImport]
     [Guid("CE4C6464-B577-4A9E-8215-D00BD0149E95")]
-    [ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class LightClass : ILight, Light
     {
         // Methods

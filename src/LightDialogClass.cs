@@ -7,7 +7,7 @@ namespace LanroLio
     /// </summary>
     [ComImport]
     [Guid("83A33DF2-27C5-11CE-BFD4-00400513BB57")]
-    [TypeLibType((short) 2), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LightDialogClass : ILightDialog, LightDialog
     {
         // Methods

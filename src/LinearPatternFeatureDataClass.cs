@@ -8,7 +8,7 @@ namespace LanroLio
     /// </summary>
     [ComImport]
     [Guid("F86D1E95-7DE8-11D4-AEB7-00C04FA0AC51")]
-    [TypeLibType((short) 2), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LinearPatternFeatureDataClass : ILinearPatternFeatureData, LinearPatternFeatureData
     {
         // Methods

@@ -8,7 +8,7 @@ namespace LanroLio
     /// </summary>
     [ComImport]
     [Guid("F2E81435-13FB-11D5-AEDE-00C04FA0AC51")]
-    [ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class LocalCircularPatternFeatureDataClass : ILocalCircularPatternFeatureData, LocalCircularPatternFeatureData
     {
         // Methods

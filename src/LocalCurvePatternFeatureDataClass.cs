@@ -8,7 +8,7 @@ namespace LanroLio
     /// </summary>
     [ComImport]
     [Guid("CC4AE525-F128-46EF-8DAC-FC809DB0FB3E")]
-    [TypeLibType((short) 2), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LocalCurvePatternFeatureDataClass : ILocalCurvePatternFeatureData, LocalCurvePatternFeatureData
     {
         // Methods

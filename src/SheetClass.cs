@@ -9,7 +9,7 @@ namespace LanroLio
     /// a C# constructor with its own logic. Every member is extern and dispatched by DispId, so a
     /// DispId must match the type library exactly; renumbering silently calls a different member.
     /// </summary>
-    [ComImport, Guid("83A33D81-27C5-11CE-BFD4-00400513BB57"), TypeLibType((short) 2), ClassInterface((short) 0)]
+    [ComImport, Guid("83A33D81-27C5-11CE-BFD4-00400513BB57"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SheetClass : ISheet, Sheet
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM coclass wrapper for sheet-metal feature data; DispIds must match the type library.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("2F6C1E89-F2D6-11D4-AED5-00C04FA0AC51")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2F6C1E89-F2D6-11D4-AED5-00C04FA0AC51")]
     public class SheetMetalFeatureDataClass : ISheetMetalFeatureData, SheetMetalFeatureData
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace LanroLio
     /// <summary>
     /// COM coclass wrapper for the sheet-metal folder feature; members bind by DispId.
     /// </summary>
-    [Guid("AD194945-E1CC-44F7-AC63-9C3D6099AC6B"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    [Guid("AD194945-E1CC-44F7-AC63-9C3D6099AC6B"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SheetMetalFolderClass : ISheetMetalFolder, SheetMetalFolder
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)] [return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,7 @@ namespace LanroLio
     /// COM coclass wrapper for gauge table settings. DispIds are not in declaration order, so match
     /// them against the type library, not their position here.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("3CC1016B-3B4A-4F8D-81F8-4FF2141B9F9F")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3CC1016B-3B4A-4F8D-81F8-4FF2141B9F9F")]
     public class SheetMetalGaugeTableParametersClass : ISheetMetalGaugeTableParameters, SheetMetalGaugeTableParameters
     {
         /// <summary>

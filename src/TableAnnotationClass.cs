@@ -7,10 +7,10 @@ namespace LanroLio
 	/// application, so the DispId values must match the host's type library exactly; renumbering or
 	/// reusing one silently calls a different member.
 	/// </summary>
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("A51126C8-EE44-48B9-A91F-723C64CFB793")]
 	[ComImport]
-	[TypeLibType((short)2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class TableAnnotationClass : ITableAnnotation, TableAnnotation
 	{
 		/// <summary>

@@ -8,8 +8,8 @@ namespace LanroLio
 	/// Runtime-callable wrapper over a COM coclass; every member is an extern dispatched by DispId,
 	/// so the DispId values must match the type library exactly or calls reach the wrong member.
 	/// </summary>
-	[ComImport, TypeLibType((short)2), Guid("97C75B25-7466-44CA-9E0A-31CAA7F928F0")]
-	[ClassInterface((short)0)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("97C75B25-7466-44CA-9E0A-31CAA7F928F0")]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class ThickenFeatureDataClass : IThickenFeatureData, ThickenFeatureData
 	{
 		/// <summary>

@@ -8,8 +8,8 @@ namespace LanroLio
 	/// COM wrapper; AccessSelections here takes the older ModelDoc and Component types, not
 	/// ModelDoc2 and Component2.
 	/// </summary>
-	[ComImport, Guid("5B68F72E-AAEE-4544-8EA9-72C8DD408039"), TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[ComImport, Guid("5B68F72E-AAEE-4544-8EA9-72C8DD408039"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class ThreadFeatureDataClass : IThreadFeatureData, ThreadFeatureData
 	{
 			[DispId(1)]

@@ -7,8 +7,8 @@ namespace LanroLio
 	/// <summary>
 	/// COM wrapper for a drawing title block; extents and notes come from the host document.
 	/// </summary>
-	[ClassInterface((short)0)]
-	[ComImport, TypeLibType((short)2), Guid("C720C4AC-D477-42E1-B9FA-349415F7CB1A")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C720C4AC-D477-42E1-B9FA-349415F7CB1A")]
 	public class TitleBlockClass : ITitleBlock, TitleBlock
 	{
 			[DispId(1)]

@@ -8,8 +8,8 @@ namespace LanroLio
 	/// COM wrapper whose annotations are reached either as a variant array or through a counted
 	/// typed accessor.
 	/// </summary>
-	[Guid("FC4168D4-9D75-4EAC-ACEC-5BD8BF03FB95"), TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[Guid("FC4168D4-9D75-4EAC-ACEC-5BD8BF03FB95"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class TitleBlockTableFeatureClass : ITitleBlockTableFeature, TitleBlockTableFeature
 	{

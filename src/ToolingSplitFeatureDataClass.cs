@@ -8,8 +8,8 @@ namespace LanroLio
 	/// COM wrapper holding three independent body lists, core, cavity and parting, each with its
 	/// own count, getter and setter.
 	/// </summary>
-	[Guid("A972458F-EC07-4D11-872A-C5C207D6F580"), TypeLibType((short)2)]
-	[ClassInterface((short)0)]
+	[Guid("A972458F-EC07-4D11-872A-C5C207D6F580"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	public class ToolingSplitFeatureDataClass : IToolingSplitFeatureData, ToolingSplitFeatureData
 	{

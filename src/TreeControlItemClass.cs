@@ -7,7 +7,7 @@ namespace LanroLio
 	/// <summary>
 	/// COM wrapper for navigating tree items; every navigator returns another item wrapper.
 	/// </summary>
-	[ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("C87A625C-6DEE-4339-B7E1-0D87D1352018")]
+	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C87A625C-6DEE-4339-B7E1-0D87D1352018")]
 	public class TreeControlItemClass : ITreeControlItem, TreeControlItem
 	{
 			/// <summary>

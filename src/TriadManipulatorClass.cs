@@ -8,7 +8,7 @@ namespace LanroLio
 	/// DispIds start at 196614 and skip values; they come from the type library and must stay
 	/// unchanged.
 	/// </summary>
-	[ComImport, ClassInterface((short)0), Guid("FD8A3CF7-7FC8-442B-97CD-AB247F81335F"), TypeLibType((short)2)]
+	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("FD8A3CF7-7FC8-442B-97CD-AB247F81335F"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class TriadManipulatorClass : ITriadManipulator, TriadManipulator
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

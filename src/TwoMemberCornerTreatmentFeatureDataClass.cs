@@ -7,7 +7,7 @@ namespace LanroLio
 	/// <summary>
 	/// COM wrapper for corner treatment data between two members.
 	/// </summary>
-	[Guid("B8C3804B-85DA-4786-85DE-AD76790FFD42"), ClassInterface((short)0), ComImport, TypeLibType((short)2)]
+	[Guid("B8C3804B-85DA-4786-85DE-AD76790FFD42"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class TwoMemberCornerTreatmentFeatureDataClass : ITwoMemberCornerTreatmentFeatureData, TwoMemberCornerTreatmentFeatureData
 	{
 		[DispId(4)]

@@ -7,7 +7,7 @@ namespace LanroLio
 	/// <summary>
 	/// COM wrapper for a host progress bar; Start must come before updates and End after them.
 	/// </summary>
-	[Guid("6F70FAC3-CE70-4041-B626-6B219F6CFD1D"), ClassInterface((short)0), ComImport, TypeLibType((short)2)]
+	[Guid("6F70FAC3-CE70-4041-B626-6B219F6CFD1D"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class UserProgressBarClass : IUserProgressBar, UserProgressBar
 	{
 		/// <summary>

@@ -7,7 +7,7 @@ namespace LanroLio
 	/// <summary>
 	/// COM wrapper converting between user-facing units and the host system values.
 	/// </summary>
-	[ClassInterface((short)0), ComImport, TypeLibType((short)2), Guid("3CC0BC03-541F-40C3-866B-8BAC502DB4EB")]
+	[ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3CC0BC03-541F-40C3-866B-8BAC502DB4EB")]
 	public class UserUnitClass : IUserUnit, UserUnit
 	{
 			[DispId(8)]

@@ -11,7 +11,7 @@ namespace LanroLio
 	/// </summary>
 	[Guid("236DF148-482A-4C38-B63A-0F77F04A71B4")]
 	[ComImport]
-	[TypeLibType((short)4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IConnectionPointFeatureData
 	{
 		/// <summary>
@@ -35,7 +35,7 @@ namespace LanroLio
 		void ReleaseSelectionAccess();
 	}
 
-	[TypeLibType((short)4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("9A543F7E-B9E9-49F4-B18A-BC310C8F079B")]
 	[ComImport]
 	public interface ICoordinateSystemFeatureData
@@ -161,7 +161,7 @@ namespace LanroLio
 	}
 
 	[Guid("900B5953-3BD3-43AB-B190-67EACD25A69A")]
-	[TypeLibType((short)4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ICoreFeatureData
 	{
@@ -198,7 +198,7 @@ namespace LanroLio
 		void set_Depth([In] int Index, [In] double Value);
 	}
 
-	[TypeLibType((short)4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("14EEE85C-B180-4761-A4F5-12BFC0D5B7A4")]
 	[ComImport]
 	public interface ICornerManagementFolder
@@ -229,7 +229,7 @@ namespace LanroLio
 
 	[ComImport]
 	[Guid("39CB7770-6D79-439D-A548-902A9B934D2E")]
-	[TypeLibType((short)4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ICornerMember
 	{
 		[DispId(2)]
@@ -239,7 +239,7 @@ namespace LanroLio
 	}
 
 	[Guid("A894E2EC-86DD-4BDA-B6D4-D710CBC28DB3")]
-	[TypeLibType((short)4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ICornerReliefFeatureData
 	{
@@ -302,7 +302,7 @@ namespace LanroLio
 	}
 
 	[Guid("A44C9065-843F-4492-8D96-2B93C00F858B")]
-	[TypeLibType((short)4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ICornerTreatmentFeatureData
 	{
@@ -322,7 +322,7 @@ namespace LanroLio
 
 	[ComImport]
 	[Guid("C6EE15F7-0110-4E8D-8C26-DC8958FCD29E")]
-	[TypeLibType((short)4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ICornerTreatmentGroupFolder
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
