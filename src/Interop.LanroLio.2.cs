@@ -13,9 +13,9 @@ namespace LanroLio
         /// </summary>
         public void remove_ComponentReferredDisplayStateChangeNotify(DAssemblyDocEvents_ComponentReferredDisplayStateChangeNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
-            Int32 m_dwCookie;
-            Int32 m_nCount;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
+            Int32 index;
+            Int32 count;
 
             // Locking on this serialises adds and removes against each other, since they share the
             // list and the connection point.
@@ -23,23 +23,21 @@ namespace LanroLio
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    m_nCount = m_aEventSinkHelpers.Count;
-                    // Despite its name, m_dwCookie here is the list index. The real connection
-                    // cookie is the one stored on each sink helper.
-                    for (m_dwCookie = 0; m_dwCookie < m_nCount; m_dwCookie++)
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_SinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[m_dwCookie]));
-                        if ((((m_SinkHelper.m_ComponentReferredDisplayStateChangeNotifyDelegate != null) && m_SinkHelper.m_ComponentReferredDisplayStateChangeNotifyDelegate.Equals(handler))))
+                        sinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if ((((sinkHelper.m_ComponentReferredDisplayStateChangeNotifyDelegate != null) && sinkHelper.m_ComponentReferredDisplayStateChangeNotifyDelegate.Equals(handler))))
                         {
                             // The helper leaves the list before Unadvise. If Unadvise throws, the
                             // sink is already forgotten locally, but the source may still call it.
-                            m_aEventSinkHelpers.RemoveAt(m_dwCookie);
-                            m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
-                            // m_nCount was read before RemoveAt, so a value of 1 means the list is
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            // count was read before RemoveAt, so a value of 1 means the list is
                             // now empty. Only then are the connection point and the list torn
                             // down. With other sinks still advised, the connection point has to
                             // stay alive for them.
-                            if ((m_nCount > 1))
+                            if ((count > 1))
                                 break;
                             // Once the last sink is gone, the connection point is released and
                             // both fields are set to null. A later add then sees the null
@@ -56,7 +54,7 @@ namespace LanroLio
         }
         public void add_SelectiveOpenPostNotify(DAssemblyDocEvents_SelectiveOpenPostNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
             Int32 dwCookie;
 
             // Every add creates its own sink and its own Advise on one shared connection point.
@@ -68,25 +66,25 @@ namespace LanroLio
                 // the last removal has set it to null.
                 if ((m_ConnectionPoint == null))
                     Init();
-                m_SinkHelper = new DAssemblyDocEvents_SinkHelper();
+                sinkHelper = new DAssemblyDocEvents_SinkHelper();
                 dwCookie = 0;
                 // The sink is added to the list only after Advise returns a cookie. If Advise
                 // throws, no helper is recorded, and the unused cookie of 0 is never stored.
-                m_ConnectionPoint.Advise(m_SinkHelper, out dwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 // The cookie is kept on the helper because Unadvise needs exactly this value when
                 // the handler is removed.
-                m_SinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_dwCookie = dwCookie;
                 // Only this event's delegate field is set. The same helper type serves every
                 // event, and a remove matches on this one field alone.
-                m_SinkHelper.m_SelectiveOpenPostNotifyDelegate = handler;
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                sinkHelper.m_SelectiveOpenPostNotifyDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         public void remove_SelectiveOpenPostNotify(DAssemblyDocEvents_SelectiveOpenPostNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
-            Int32 m_dwCookie;
-            Int32 m_nCount;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
+            Int32 index;
+            Int32 count;
 
             lock (this)
             {
@@ -94,17 +92,17 @@ namespace LanroLio
                 // or because the last sink was removed. Removing in that state does nothing.
                 if (m_aEventSinkHelpers != null)
                 {
-                    m_nCount = m_aEventSinkHelpers.Count;
-                    for (m_dwCookie = 0; m_dwCookie < m_nCount; m_dwCookie++)
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_SinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[m_dwCookie]));
-                        if ((((m_SinkHelper.m_SelectiveOpenPostNotifyDelegate != null) && m_SinkHelper.m_SelectiveOpenPostNotifyDelegate.Equals(handler))))
+                        sinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        if ((((sinkHelper.m_SelectiveOpenPostNotifyDelegate != null) && sinkHelper.m_SelectiveOpenPostNotifyDelegate.Equals(handler))))
                         {
-                            m_aEventSinkHelpers.RemoveAt(m_dwCookie);
-                            m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Same rule as the other removers: teardown happens only when this was
                             // the last sink.
-                            if ((m_nCount > 1))
+                            if ((count > 1))
                                 break;
                             // Releasing here drops the runtime callable wrapper's reference. The
                             // field is then set to null so that it is not used after release.
@@ -119,7 +117,7 @@ namespace LanroLio
         }
         public void add_RegenPostNotify2(DAssemblyDocEvents_RegenPostNotify2EventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
             Int32 dwCookie;
 
             lock (this)
@@ -127,38 +125,38 @@ namespace LanroLio
                 // The connection point is initialised lazily, as in the other add methods.
                 if ((m_ConnectionPoint == null))
                     Init();
-                m_SinkHelper = new DAssemblyDocEvents_SinkHelper();
+                sinkHelper = new DAssemblyDocEvents_SinkHelper();
                 dwCookie = 0;
                 // Each RegenPostNotify2 subscription gets its own advisory and cookie.
-                m_ConnectionPoint.Advise(m_SinkHelper, out dwCookie);
-                m_SinkHelper.m_dwCookie = dwCookie;
-                m_SinkHelper.m_RegenPostNotify2Delegate = handler;
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_RegenPostNotify2Delegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         public void remove_RegenPostNotify2(DAssemblyDocEvents_RegenPostNotify2EventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
-            Int32 m_dwCookie;
-            Int32 m_nCount;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
+            Int32 index;
+            Int32 count;
 
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    m_nCount = m_aEventSinkHelpers.Count;
-                    for (m_dwCookie = 0; m_dwCookie < m_nCount; m_dwCookie++)
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_SinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[m_dwCookie]));
+                        sinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Only the first match is removed. Duplicate subscriptions need one
                         // removal each.
-                        if ((((m_SinkHelper.m_RegenPostNotify2Delegate != null) && m_SinkHelper.m_RegenPostNotify2Delegate.Equals(handler))))
+                        if ((((sinkHelper.m_RegenPostNotify2Delegate != null) && sinkHelper.m_RegenPostNotify2Delegate.Equals(handler))))
                         {
-                            m_aEventSinkHelpers.RemoveAt(m_dwCookie);
-                            m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
-                            // m_nCount is the count from before removal, so 1 means the list just
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            // count is the count from before removal, so 1 means the list just
                             // became empty.
-                            if ((m_nCount > 1))
+                            if ((count > 1))
                                 break;
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -171,7 +169,7 @@ namespace LanroLio
         }
         public void add_AutoSaveToStorageStoreNotify(DAssemblyDocEvents_AutoSaveToStorageStoreNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
             Int32 dwCookie;
 
             lock (this)
@@ -179,36 +177,36 @@ namespace LanroLio
                 // The connection point is initialised lazily, as in the other add methods.
                 if ((m_ConnectionPoint == null))
                     Init();
-                m_SinkHelper = new DAssemblyDocEvents_SinkHelper();
+                sinkHelper = new DAssemblyDocEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(m_SinkHelper, out dwCookie);
-                m_SinkHelper.m_dwCookie = dwCookie;
-                m_SinkHelper.m_AutoSaveToStorageStoreNotifyDelegate = handler;
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_AutoSaveToStorageStoreNotifyDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         public void remove_AutoSaveToStorageStoreNotify(DAssemblyDocEvents_AutoSaveToStorageStoreNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
-            Int32 m_dwCookie;
-            Int32 m_nCount;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
+            Int32 index;
+            Int32 count;
 
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    m_nCount = m_aEventSinkHelpers.Count;
-                    for (m_dwCookie = 0; m_dwCookie < m_nCount; m_dwCookie++)
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_SinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[m_dwCookie]));
+                        sinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Only the first sink with an equal AutoSaveToStorageStoreNotify delegate
                         // is removed.
-                        if ((((m_SinkHelper.m_AutoSaveToStorageStoreNotifyDelegate != null) && m_SinkHelper.m_AutoSaveToStorageStoreNotifyDelegate.Equals(handler))))
+                        if ((((sinkHelper.m_AutoSaveToStorageStoreNotifyDelegate != null) && sinkHelper.m_AutoSaveToStorageStoreNotifyDelegate.Equals(handler))))
                         {
-                            m_aEventSinkHelpers.RemoveAt(m_dwCookie);
-                            m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Teardown only happens after the last sink has gone.
-                            if ((m_nCount > 1))
+                            if ((count > 1))
                                 break;
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -221,7 +219,7 @@ namespace LanroLio
         }
         public void add_DragStateChangeNotify(DAssemblyDocEvents_DragStateChangeNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
             Int32 dwCookie;
 
             lock (this)
@@ -229,36 +227,36 @@ namespace LanroLio
                 // The connection point is initialised lazily, as in the other add methods.
                 if ((m_ConnectionPoint == null))
                     Init();
-                m_SinkHelper = new DAssemblyDocEvents_SinkHelper();
+                sinkHelper = new DAssemblyDocEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(m_SinkHelper, out dwCookie);
-                m_SinkHelper.m_dwCookie = dwCookie;
-                m_SinkHelper.m_DragStateChangeNotifyDelegate = handler;
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_DragStateChangeNotifyDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         public void remove_DragStateChangeNotify(DAssemblyDocEvents_DragStateChangeNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
-            Int32 m_dwCookie;
-            Int32 m_nCount;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
+            Int32 index;
+            Int32 count;
 
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    m_nCount = m_aEventSinkHelpers.Count;
-                    for (m_dwCookie = 0; m_dwCookie < m_nCount; m_dwCookie++)
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_SinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[m_dwCookie]));
+                        sinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Only the first sink with an equal DragStateChangeNotify delegate is
                         // removed.
-                        if ((((m_SinkHelper.m_DragStateChangeNotifyDelegate != null) && m_SinkHelper.m_DragStateChangeNotifyDelegate.Equals(handler))))
+                        if ((((sinkHelper.m_DragStateChangeNotifyDelegate != null) && sinkHelper.m_DragStateChangeNotifyDelegate.Equals(handler))))
                         {
-                            m_aEventSinkHelpers.RemoveAt(m_dwCookie);
-                            m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Teardown only happens after the last sink has gone.
-                            if ((m_nCount > 1))
+                            if ((count > 1))
                                 break;
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -271,7 +269,7 @@ namespace LanroLio
         }
         public void add_InsertTableNotify(DAssemblyDocEvents_InsertTableNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
             Int32 dwCookie;
 
             lock (this)
@@ -279,35 +277,35 @@ namespace LanroLio
                 // The connection point is initialised lazily, as in the other add methods.
                 if ((m_ConnectionPoint == null))
                     Init();
-                m_SinkHelper = new DAssemblyDocEvents_SinkHelper();
+                sinkHelper = new DAssemblyDocEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(m_SinkHelper, out dwCookie);
-                m_SinkHelper.m_dwCookie = dwCookie;
-                m_SinkHelper.m_InsertTableNotifyDelegate = handler;
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_InsertTableNotifyDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         public void remove_InsertTableNotify(DAssemblyDocEvents_InsertTableNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
-            Int32 m_dwCookie;
-            Int32 m_nCount;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
+            Int32 index;
+            Int32 count;
 
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    m_nCount = m_aEventSinkHelpers.Count;
-                    for (m_dwCookie = 0; m_dwCookie < m_nCount; m_dwCookie++)
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_SinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[m_dwCookie]));
+                        sinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Only the first sink with an equal InsertTableNotify delegate is removed.
-                        if ((((m_SinkHelper.m_InsertTableNotifyDelegate != null) && m_SinkHelper.m_InsertTableNotifyDelegate.Equals(handler))))
+                        if ((((sinkHelper.m_InsertTableNotifyDelegate != null) && sinkHelper.m_InsertTableNotifyDelegate.Equals(handler))))
                         {
-                            m_aEventSinkHelpers.RemoveAt(m_dwCookie);
-                            m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Teardown only happens after the last sink has gone.
-                            if ((m_nCount > 1))
+                            if ((count > 1))
                                 break;
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
@@ -320,7 +318,7 @@ namespace LanroLio
         }
         public void add_ModifyTableNotify(DAssemblyDocEvents_ModifyTableNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
             Int32 dwCookie;
 
             lock (this)
@@ -328,35 +326,35 @@ namespace LanroLio
                 // The connection point is initialised lazily, as in the other add methods.
                 if ((m_ConnectionPoint == null))
                     Init();
-                m_SinkHelper = new DAssemblyDocEvents_SinkHelper();
+                sinkHelper = new DAssemblyDocEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(m_SinkHelper, out dwCookie);
-                m_SinkHelper.m_dwCookie = dwCookie;
-                m_SinkHelper.m_ModifyTableNotifyDelegate = handler;
-                m_aEventSinkHelpers.Add(m_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_ModifyTableNotifyDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
         public void remove_ModifyTableNotify(DAssemblyDocEvents_ModifyTableNotifyEventHandler handler)
         {
-            DAssemblyDocEvents_SinkHelper m_SinkHelper;
-            Int32 m_dwCookie;
-            Int32 m_nCount;
+            DAssemblyDocEvents_SinkHelper sinkHelper;
+            Int32 index;
+            Int32 count;
 
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    m_nCount = m_aEventSinkHelpers.Count;
-                    for (m_dwCookie = 0; m_dwCookie < m_nCount; m_dwCookie++)
+                    count = m_aEventSinkHelpers.Count;
+                    for (index = 0; index < count; index++)
                     {
-                        m_SinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[m_dwCookie]));
+                        sinkHelper = ((DAssemblyDocEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Only the first sink with an equal ModifyTableNotify delegate is removed.
-                        if ((((m_SinkHelper.m_ModifyTableNotifyDelegate != null) && m_SinkHelper.m_ModifyTableNotifyDelegate.Equals(handler))))
+                        if ((((sinkHelper.m_ModifyTableNotifyDelegate != null) && sinkHelper.m_ModifyTableNotifyDelegate.Equals(handler))))
                         {
-                            m_aEventSinkHelpers.RemoveAt(m_dwCookie);
-                            m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(index);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // Teardown only happens after the last sink has gone.
-                            if ((m_nCount > 1))
+                            if ((count > 1))
                                 break;
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
