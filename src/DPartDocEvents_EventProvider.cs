@@ -21,7 +21,7 @@ namespace LanroLio {
             // The bytes of DPartDocEvents's Guid.
             global::System.Guid theIid = new global::System.Guid(new byte[] { 79, 15, 70, 172, 88, 232, 188, 65, 133, 39, 170, 219, 6, 7, 218, 219 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref theIid, out pICP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            this.m_ConnectionPoint = pICP;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         

@@ -31,7 +31,7 @@ namespace LanroLio {
             // follows the System.Guid byte-array constructor.
             global::System.Guid theIid = new global::System.Guid(new byte[] { 53, 61, 163, 131, 197, 55, 206, 17, 191, 212, 0, 64, 5, 19, 187, 87 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref theIid, out pICP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            this.m_ConnectionPoint = pICP;
             // The list is created only after the lookup. If FindConnectionPoint throws, both
             // fields stay null and the next add tries again.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
