@@ -1,7 +1,7 @@
 namespace LanroLio {
     /// <summary>
-    /// The add and remove methods for the assembly notifications that Interop.LanroLio.cs and
-    /// Interop.LanroLio.2.cs do not hold, in the sink helper's order and of the same shape.
+    /// The add and remove methods for the assembly notifications that the .Init.cs and .Dispose.cs
+    /// pieces of this class do not hold, in the sink helper's order and of the same shape.
     /// </summary>
     internal sealed partial class DAssemblyDocEvents_EventProvider {
         public void remove_DestroyNotify(DAssemblyDocEvents_DestroyNotifyEventHandler handler) {
