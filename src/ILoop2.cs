@@ -23,15 +23,6 @@ namespace LanroLio
         object GetNext();
 
         /// <summary>
-        /// The result can be null when the native side returns no next loop. Check it before
-        /// chaining calls.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.Loop2 IGetNext();
-
-        /// <summary>
         /// MarshalAs Struct means the result comes back as a VARIANT. It arrives as a boxed array
         /// or as null, so the caller must check for null and cast before indexing.
         /// </summary>
@@ -39,15 +30,6 @@ namespace LanroLio
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         object GetEdges();
-
-        /// <summary>
-        /// This is the typed twin of GetEdges. The return type is a single Edge interface, so only
-        /// one reference crosses the boundary here.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(8)]
-        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        LanroLio.Edge IGetEdges();
 
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -70,6 +52,24 @@ namespace LanroLio
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         LanroLio.CoEdge IGetFirstCoEdge();
+
+        /// <summary>
+        /// The result can be null when the native side returns no next loop. Check it before
+        /// chaining calls.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        LanroLio.Loop2 IGetNext();
+
+        /// <summary>
+        /// This is the typed twin of GetEdges. The return type is a single Edge interface, so only
+        /// one reference crosses the boundary here.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        LanroLio.Edge IGetEdges();
 
         /// <summary>
         /// The enumerator is returned as a typed interface. It gives an iteration path that does

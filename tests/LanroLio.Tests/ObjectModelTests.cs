@@ -27,5 +27,13 @@ namespace LanroLio.Tests
             }
             Assert.Empty(faults);
         }
+
+        [Fact]
+        public void Loop2MembersTakeTheirVtableSlotsInDispIdOrder()
+        {
+            // The runtime gives an interface's members their vtable slots in declaration order.
+            var ids = typeof(ILoop2).GetMethods().OrderBy(m => m.MetadataToken).Select(m => m.GetCustomAttribute<DispIdAttribute>().Value).ToList();
+            Assert.Equal(Enumerable.Range(1, 31), ids);
+        }
     }
 }
