@@ -16,6 +16,10 @@ namespace LanroLio
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object GetEdge();
 
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetNext();
+
         /// <summary>
         /// Each I-prefixed member returns the typed interface for early binding; its untyped twin
         /// returns IDispatch for late binding. Both take a DispId, so the pair must stay distinct.
@@ -23,10 +27,6 @@ namespace LanroLio
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Edge IGetEdge();
-
-        [DispId(2)]
-        [return: MarshalAs(UnmanagedType.IDispatch)]
-        object GetNext();
 
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.Interface)]

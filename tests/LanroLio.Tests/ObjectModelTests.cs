@@ -29,11 +29,14 @@ namespace LanroLio.Tests
         }
 
         [Fact]
-        public void Loop2MembersTakeTheirVtableSlotsInDispIdOrder()
+        public void LoopAndCoEdgeMembersTakeTheirVtableSlotsInDispIdOrder()
         {
             // The runtime gives an interface's members their vtable slots in declaration order.
-            var ids = typeof(ILoop2).GetMethods().OrderBy(m => m.MetadataToken).Select(m => m.GetCustomAttribute<DispIdAttribute>().Value).ToList();
-            Assert.Equal(Enumerable.Range(1, 31), ids);
+            foreach (var face in new[] { typeof(ILoop2), typeof(ICoEdge) })
+            {
+                var ids = face.GetMethods().OrderBy(m => m.MetadataToken).Select(m => m.GetCustomAttribute<DispIdAttribute>().Value).ToList();
+                Assert.Equal(Enumerable.Range(1, ids.Count), ids);
+            }
         }
     }
 }
